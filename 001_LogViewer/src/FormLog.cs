@@ -333,8 +333,7 @@ namespace LogViewer
 
                 xuiLineGraph1.Items.Clear();
                 List<int> ints = new List<int>();
-                double[] valori = { 0.1, 0.2, 0.5, 1.2, 0.1 }; //vettore di 5 posizioni spannometrico (primo di 5 -1 per prova)
-                foreach(double v in valori) { //Estrazione di 5
+                foreach(double v in values ?? new double[0]) {
                     ints.Add((int)(v*100));
                 }
                 xuiLineGraph1.Items = ints;
@@ -491,8 +490,6 @@ namespace LogViewer
         //________Export______________________________________________________
         private void buttonExportExcel_Click(object sender, EventArgs e)
         {
-            // EPPlus needs a license context set before any ExcelPackage is created.
-            OfficeOpenXml.ExcelPackage.LicenseContext = OfficeOpenXml.LicenseContext.NonCommercial;
             using (var package = new OfficeOpenXml.ExcelPackage())
             {
                 package.Workbook.Worksheets.Add("Worksheet1");

@@ -1,0 +1,7 @@
+namespace LogViewer
+{
+    public static class Dati
+    {
+        public static string lavoro;    //Lavoro selezionato
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace LogViewer
+{
+    public class MyMonthCalendar : MonthCalendar
+    {
+    }
+}
