@@ -8,7 +8,7 @@ using GMap.NET.MapProviders;
 using FluentFTP;
 using GMap.NET.WindowsForms;
 using GMap.NET.WindowsForms.Markers;
-using NDbfReader;
+using LogViewer;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Drawing;
