@@ -69,13 +69,13 @@ namespace Tests
             File.WriteAllText(config, File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Replace(vecchio, nuovo));
             AppDomain dominio = AppDomain.CreateDomain("config", null,
                 new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            // Il dominio resta caricato: scaricarlo con WinForms attivo fa cadere Mono
             try
             {
                 dominio.DoCallBack(controllo);
             }
             finally
             {
-                AppDomain.Unload(dominio);
                 File.Delete(config);
             }
         }
