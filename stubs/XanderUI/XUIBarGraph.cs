@@ -1,5 +1,5 @@
 // Stand-in for XanderUI's XUIBarGraph, written for this project: draws Items as flat bars, each
-// scaled to the largest item, with its value as text and optional grid lines.
+// scaled to the largest item, vertically, with its value as text and optional grid lines.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -9,7 +9,7 @@ namespace XanderUI
 {
     public class XUIBarGraph : Control
     {
-        public enum Orientation { Vertical, Horizontal }
+        public enum Orientation { Vertical }
         public enum Style { Flat }
         public enum SortStyle { None }
         public enum Aligning { Near, Center, Far }
@@ -51,45 +51,27 @@ namespace XanderUI
             if (n == 0) return;
             int max = 1;
             foreach (int v in items) max = Math.Max(max, v);
-            bool vertical = GraphOrientation == Orientation.Vertical;
-            // Work in "length along the bar" (len) and "breadth across bars" (span) coordinates.
-            float span = (vertical ? ClientSize.Width : ClientSize.Height) / (float)n;
-            float len = vertical ? ClientSize.Height : ClientSize.Width;
-            StringAlignment align = TextAlignment == Aligning.Near ? StringAlignment.Near
-                : TextAlignment == Aligning.Center ? StringAlignment.Center : StringAlignment.Far;
+            // Vertical bars; the value sits at the top of its bar (Far), the bottom (Near) or the middle.
+            float span = ClientSize.Width / (float)n;
+            float len = ClientSize.Height;
             using (Brush unfilled = new SolidBrush(UnfilledColor))
             using (Brush filled = new SolidBrush(FilledColor))
             using (Brush text = new SolidBrush(TextColor))
             using (Pen grid = new Pen(SplitterColor))
             using (StringFormat sf = new StringFormat())
             {
+                sf.Alignment = StringAlignment.Center;
+                sf.LineAlignment = TextAlignment == Aligning.Far ? StringAlignment.Near
+                    : TextAlignment == Aligning.Near ? StringAlignment.Far : StringAlignment.Center;
                 for (int i = 0; i < n; i++)
                 {
                     float fill = len * Math.Max(0, items[i]) / max;
-                    RectangleF slot, bar;
-                    if (vertical)
-                    {
-                        slot = new RectangleF(i * span, 0, span, len);
-                        bar = new RectangleF(i * span, len - fill, span, fill);
-                        sf.Alignment = StringAlignment.Center;
-                        sf.LineAlignment = align == StringAlignment.Far ? StringAlignment.Near
-                            : align == StringAlignment.Near ? StringAlignment.Far : StringAlignment.Center;
-                    }
-                    else
-                    {
-                        slot = new RectangleF(0, i * span, len, span);
-                        bar = new RectangleF(0, i * span, fill, span);
-                        sf.Alignment = align;
-                        sf.LineAlignment = StringAlignment.Center;
-                    }
+                    RectangleF slot = new RectangleF(i * span, 0, span, len);
+                    RectangleF bar = new RectangleF(i * span, len - fill, span, fill);
                     g.FillRectangle(unfilled, slot);
                     g.FillRectangle(filled, bar);
-                    g.DrawString(items[i].ToString(), Font, text, bar.Width > 0 && bar.Height > 0 ? bar : slot, sf);
-                    if (ShowGrid && i > 0)
-                    {
-                        if (vertical) g.DrawLine(grid, i * span, 0, i * span, len);
-                        else g.DrawLine(grid, 0, i * span, len, i * span);
-                    }
+                    g.DrawString(items[i].ToString(), Font, text, fill > 0 ? bar : slot, sf);
+                    if (ShowGrid && i > 0) g.DrawLine(grid, i * span, 0, i * span, len);
                 }
             }
         }
