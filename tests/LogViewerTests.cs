@@ -142,9 +142,8 @@ namespace Tests
             {
                 AlDialogo(dialogo =>
                 {
-                    List<Control> controlli = new List<Control>();
-                    for (int i = 0; i < controlli.Count || i == 0; i++)
-                        controlli.AddRange((i == 0 ? dialogo : controlli[i - 1]).Controls.Cast<Control>());
+                    IEnumerable<Control> Tutti(Control c) => c.Controls.Cast<Control>().SelectMany(f => new[] { f }.Concat(Tutti(f)));
+                    List<Control> controlli = Tutti(dialogo).ToList();
                     controlli.First(c => c is ComboBox && c.Text == "Semina_Nord").Text = file;
                     ((Button)controlli.First(c => c is Button && c.Text.Replace("&", "") == "Save")).PerformClick();
                 });
