@@ -51,8 +51,11 @@ namespace Tests
         {
             using (FormMappa form = ApriMappa(new Form1()))
             {
+                Control[] prima = Pannello(form);
                 Campo<ComboBox>(form, "CBMacchine").SelectedIndex = 1;
                 Assert.Equal(1, Dati.macchinaSelez);
+                // Il pannello precedente è liberato, riquadri compresi
+                Assert.All(prima, c => Assert.True(c.IsDisposed));
                 // Senza codUtente e ID la riga ID/PSW manca
                 Assert.Equal(new[] { "Trattore Sud", "Rotopressa", "12.4" }, Pannello(form).Take(3).Select(c => c.Controls.Count > 0 ? c.Controls[0].Text : c.Text));
             }

@@ -19,6 +19,7 @@ namespace PosizioneMacchine
     {
         GMapOverlay markers;
         Form1 form1;
+        Bitmap bmp, bmpSel;
 
         public FormMappa(Form1 form1)
         {
@@ -49,13 +50,19 @@ namespace PosizioneMacchine
         {
             if (!ServerFTP.ConnettiServer("www.telecontrollo.example")) return;
 
-            for (int i = 0; i < Dati.macchine.Count; i++)
+            try
             {
-                Dati.macchine[i] = Dati.trovaInfoMacchina(Dati.macchine[i]);
-                backgroundWorker1.ReportProgress(0, i.ToString());
+                // A closed form stops the fetch after the current machine.
+                for (int i = 0; i < Dati.macchine.Count && !IsDisposed; i++)
+                {
+                    Dati.macchine[i] = Dati.trovaInfoMacchina(Dati.macchine[i]);
+                    backgroundWorker1.ReportProgress(0, i.ToString());
+                }
             }
-
-            ServerFTP.DisconnettiServer();
+            finally
+            {
+                ServerFTP.DisconnettiServer();
+            }
         }
 
         private Color trovaColore(string sens, string value)
@@ -145,6 +152,7 @@ namespace PosizioneMacchine
             // AddArc takes the bounding box, so the box side is the diameter, twice the radius.
             CornerRadius *= 2;
             var fnlImage = new Bitmap(Img.Width, Img.Height);
+            Img.Dispose();
             using (var g = Graphics.FromImage(fnlImage))
             {
                 g.Clear(this.BackColor);
@@ -158,8 +166,8 @@ namespace PosizioneMacchine
                     gp.AddArc(fnlImage.Width - CornerRadius, fnlImage.Height - CornerRadius, CornerRadius, CornerRadius, 0, 90);
                     gp.AddArc(-1, fnlImage.Height - CornerRadius, CornerRadius, CornerRadius, 90, 90);
 
-                    var br = new SolidBrush(BackgroundColor);
-                    g.FillPath(br, gp);
+                    using (var br = new SolidBrush(BackgroundColor))
+                        g.FillPath(br, gp);
                 }
 
                 // Returning inside the using disposes only the Graphics. The bitmap goes to the
@@ -177,7 +185,14 @@ namespace PosizioneMacchine
         /// </summary>
         private void aggiornaPanels()
         {
-
+            // The old panel's controls are disposed with their own fonts and rounded backgrounds.
+            // The tiles' icons and val0's font belong to the designer and stay.
+            foreach (Control c in flowLayoutPanel1.Controls.Cast<Control>().ToArray())
+            {
+                if (c is Label) c.Font.Dispose();
+                if (c.BackgroundImage != null) c.BackgroundImage.Dispose();
+                c.Dispose();
+            }
             flowLayoutPanel1.Controls.Clear();
 
             Label lMacch = new Label();
@@ -428,11 +443,16 @@ namespace PosizioneMacchine
                 //cancello eventuali marcatori precedenti nelle posizioni vecchie
                 markers.Markers.Clear();
                 // The "discav" program uses excavator icons and any other uses tractors. The 96
-                // variants mark the selected machine.
-                Bitmap bmp = form1.progID == "discav" ? Properties.Resources.ruspa : Properties.Resources.trattore;
-                Bitmap bmpSel = form1.progID == "discav" ? Properties.Resources.ruspa96 : Properties.Resources.trattore96;
+                // variants mark the selected machine. Each read of a resource makes a new bitmap,
+                // so they are read once.
+                if (bmp == null)
+                {
+                    bmp = form1.progID == "discav" ? Properties.Resources.ruspa : Properties.Resources.trattore;
+                    bmpSel = form1.progID == "discav" ? Properties.Resources.ruspa96 : Properties.Resources.trattore96;
+                }
 
-                foreach(Macchina m in Dati.macchine)
+                // A copy of the list: the worker thread replaces its machines meanwhile.
+                foreach(Macchina m in Dati.macchine.ToArray())
                 {
                     // The marker's Tag is the machine's list index, and gMap_OnMarkerClick casts
                     // it back to int. This index also matches CBMacchine's items, which were added
@@ -450,7 +470,10 @@ namespace PosizioneMacchine
                 gMap.Overlays.Add(markers);
                 gMap.Refresh();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void aggiornaPosizione()
@@ -481,8 +504,11 @@ namespace PosizioneMacchine
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // This runs whether or not the server was reached.
-            labelLastAgg.Text = "Ultimo aggiornamento: " + DateTime.Now.TimeOfDay;
+            // A closed form takes no more reports.
+            if (IsDisposed) return;
+            // This runs whether or not the server was reached. An error in the fetch is shown in
+            // place of the time.
+            labelLastAgg.Text = e.Error != null ? "Aggiornamento non riuscito: " + e.Error.Message : "Ultimo aggiornamento: " + DateTime.Now.TimeOfDay;
             Text = "Telecontrollo gruppo macchine";
         }
 
@@ -511,6 +537,7 @@ namespace PosizioneMacchine
         {
             // This handler runs on the UI thread, which is why the map and panels can be touched
             // here but not in DoWork.
+            if (IsDisposed) return;
             progressBar1.PerformStep();
 
             aggiornaMappa();
