@@ -48,8 +48,9 @@ namespace LogViewer
             InitializeComponent();
             CaricaGiorniConLog();
             // Runs the date handler by hand so today's jobs load at startup. It must follow
-            // CaricaGiorniConLog because it reads mapDayWorks.
-            monthCalendar1_DateChanged(null, new DateRangeEventArgs(DateTime.Today, DateTime.Today));
+            // CaricaGiorniConLog because it reads mapDayWorks, and gMap_Load, which sets the map's
+            // zoom limits and default centre, so it runs once the map has loaded.
+            gMap.Load += (s, e) => monthCalendar1_DateChanged(null, new DateRangeEventArgs(DateTime.Today, DateTime.Today));
         }
 
         private void CaricaGiorniConLog()
@@ -217,6 +218,12 @@ namespace LogViewer
                     ".\nSelezionare dal calendario un giorno evidenziato.";
                 labelMessage.Visible = true;
             }
+            // Set before the single job loads, so that its "Nessun dato disponibile" stays.
+            labelDate.Text = comboBoxLavori.Items.Count > 0 ?
+                (comboBoxLavori.Items.Count>1 ? 
+                "Selezionare un lavoro: " 
+                : "Nome lavoro: ")
+                : "Nessun dato disponibile";
             if (comboBoxLavori.Items.Count == 1)
             {
                 // Setting the index raises comboBoxLavori_SelectedIndexChanged, which downloads
@@ -229,11 +236,6 @@ namespace LogViewer
             }
             // The list drops open only when a choice is needed.
             comboBoxLavori.DroppedDown = comboBoxLavori.Items.Count > 1;
-            labelDate.Text = comboBoxLavori.Items.Count > 0 ?
-                (comboBoxLavori.Items.Count>1 ? 
-                "Selezionare un lavoro: " 
-                : "Nome lavoro: ")
-                : "Nessun dato disponibile";
         }
 
         // Mostra dati del lavoro
@@ -490,6 +492,8 @@ namespace LogViewer
         //________Export______________________________________________________
         private void buttonExportExcel_Click(object sender, EventArgs e)
         {
+            // Before a job's logs are loaded there is nothing to export, and no header.
+            if (logs.Count == 0) return;
             using (var package = new OfficeOpenXml.ExcelPackage())
             {
                 package.Workbook.Worksheets.Add("Worksheet1");
