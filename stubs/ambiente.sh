@@ -2,7 +2,8 @@
 # Prepares this machine for the two programs and their tests, then runs the given command:
 # installs what is missing (Mono, Xvfb, the FTP stand-in server, xdotool), maps the telecontrol
 # host to this machine, serves stubs/ftp/ over FTP on 127.0.0.1:21 (stand-in for the company
-# server, user and password of the programs' App.config) and starts Xvfb when DISPLAY is unset.
+# server, user and password of the programs' App.config) and, when DISPLAY is unset or doesn't
+# answer, starts Xvfb on :99 and waits until it answers.
 # Usage: bash stubs/ambiente.sh COMMAND [ARGS...]
 set -e
 cd "$(dirname "$0")/.."
@@ -25,9 +26,15 @@ if ! in_ascolto; then
   for i in $(seq 50); do in_ascolto && break; sleep 0.2; done
 fi
 
-if [ -z "$DISPLAY" ]; then
-  pgrep -f "Xvfb :99" >/dev/null || { nohup Xvfb :99 -screen 0 1280x800x24 >/dev/null 2>&1 & sleep 1; }
+x_pronto() { xdotool getdisplaygeometry >/dev/null 2>&1; }
+if ! x_pronto; then
   export DISPLAY=:99
+  if ! pgrep -f "Xvfb :99" >/dev/null; then
+    rm -f /tmp/.X99-lock
+    nohup Xvfb :99 -screen 0 1280x800x24 > /tmp/xvfb-telecontrollo.log 2>&1 &
+  fi
+  for i in $(seq 100); do x_pronto && break; sleep 0.2; done
+  x_pronto || { echo "Xvfb :99 does not answer:" >&2; cat /tmp/xvfb-telecontrollo.log >&2; exit 1; }
 fi
 
 exec "$@"
