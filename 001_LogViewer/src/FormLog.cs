@@ -143,8 +143,7 @@ namespace LogViewer
                         using (StreamReader r = new StreamReader("Tmp/Log/" + lavoro + "/" + log + "/extra.json"))
                         {
                             string json = r.ReadToEnd();
-                            Extra extra = Newtonsoft.Json.JsonConvert.DeserializeObject<Extra>(json);
-                            nuovoLog.extra = extra;
+                            nuovoLog.extra = Newtonsoft.Json.JsonConvert.DeserializeObject<Extra>(json);
                         }
                         xuiCircleProgressBar1.Percentage = ++progress * 100 / (listLogNames.Count * 2);
                         xuiCircleProgressBar1.Refresh();
@@ -201,7 +200,7 @@ namespace LogViewer
             chartSensore.Series.Clear();
 
             //Seleziona i lavori il cui log è in directory corrispondente al giorno selezionato
-            giorno = dateSelected.ToString("yyyy''MM''dd");
+            giorno = dateSelected.ToString("yyyyMMdd");
             foreach (DayWorks dayWorks in mapDayWorks)
             {
                 if (dayWorks.day == giorno)
@@ -500,14 +499,14 @@ namespace LogViewer
 
                 // The log with the most keys sets the header columns through the static
                 // Log.LogsDict.
-                int maxCountryCode = 0;
+                int maxDictCount = 0;
                 //Find the biggest log dictionary.
                 foreach (Log l in logs)
                 {
                     var dict = l.ToDict();
-                    if (dict.Count > maxCountryCode)
+                    if (dict.Count > maxDictCount)
                     {
-                        maxCountryCode = dict.Count;
+                        maxDictCount = dict.Count;
                         Log.LogsDict = l.ToDict();
                     }
                 }
