@@ -104,7 +104,7 @@ namespace PosizioneMacchine
                     return ColorTranslator.FromHtml("#72bcd4");
             }
 
-            return ColorTranslator.FromHtml("#ffffff"); ;
+            return ColorTranslator.FromHtml("#ffffff");
         }
 
         /// <summary>
@@ -137,8 +137,7 @@ namespace PosizioneMacchine
             level = 264 - level;
             if (level > 254) level = 254;
             if (level < 0) level = 50;
-            Color c = Color.FromArgb(level, color);
-            return c;
+            return Color.FromArgb(level, color);
         }
 
         /// <summary>
